@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Input;
 
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Pelvora.PIT.Infrastructure.Validation;
 using Pelvora.PIT.Infrastructure.Mvvm;
 
 namespace Pelvora.PIT.Admin.ViewModels
