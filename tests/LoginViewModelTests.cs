@@ -26,6 +26,18 @@ namespace Pelvora.PIT.Admin.Tests
         }
 
         [Fact]
+        public void LogoutShowsTheFormAndClearsTheFullName()
+        {
+            LoginViewModel viewModel = new LoginViewModel();
+
+            viewModel.LoginCommand.Execute(null);
+            viewModel.LogoutCommand.Execute(null);
+
+            Assert.Equal(Visibility.Visible, viewModel.VisibleLoginForm);
+            Assert.Null(viewModel.UserFullname);
+        }
+
+        [Fact]
         public void EveryBindingOfLoginViewIsAPropertyOfLoginViewModel()
         {
             string xaml = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "LoginView.xaml"));

@@ -92,11 +92,12 @@ namespace Pelvora.PIT.Admin.ViewModels
 
         public ICommand LogoutCommand { get; private set; }
         /// <summary>
-        /// Only shows the form again; UserFullname keeps its last value.
+        /// Shows the form again and clears UserFullname, as it is before the first login.
         /// </summary>
         private void OnLogoutCommand(object args)
         {
             this.VisibleLoginForm = Visibility.Visible;
+            this.UserFullname = null;
         }
     }
 }
